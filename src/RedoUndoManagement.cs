@@ -5,6 +5,18 @@ using System.Drawing;
 namespace ScreenShotTools
 {
     /// <summary>
+    /// The kind of a recorded drawing step.
+    /// </summary>
+    enum RedoUndoType
+    {
+        Rectangle,
+        Ellipse,
+        Arrow,
+        Brush,
+        Text
+    }
+
+    /// <summary>
     /// One recorded drawing step. Data is stored as object, so the reader must cast it.
     /// </summary>
     class RedoUndoObject

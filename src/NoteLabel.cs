@@ -108,8 +108,18 @@ namespace ScreenShotTools
             _backColorHover = Color.FromArgb(50, 50, 50);
         }
 
+        /// <summary>
+        /// Fills the bitmap with the hover colour and writes the rectangle's size above the notes,
+        /// in white. A text that was never set is left out.
+        /// </summary>
         private void DrawNoteLabel()
         {
+            using (Graphics g = Graphics.FromImage(_noteMap))
+            {
+                g.Clear(_backColorHover);
+                g.DrawString(_rectInfo, _font, Brushes.White, 5, 5);
+                g.DrawString(_notes, _font, Brushes.White, 5, 10 + _font.Height);
+            }
         }
     }
 }

@@ -20,7 +20,7 @@ namespace ScreenShotTools
             SetStyles();
         }
 
-        [DefaultValue(typeof(Color), "65, 173, 236")]
+        [DefaultValue(typeof(Color), "204, 199, 186")]
         public Color BorderColor
         {
             get { return _borderColor; }

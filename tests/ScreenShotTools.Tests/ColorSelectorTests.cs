@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -46,6 +47,11 @@ namespace ScreenShotTools.Tests
             Assert.Equal(Color.Purple, selector.SelectColor);
             Assert.Equal(Color.Purple, Find<ColorView>(selector, "colorResult").BackColor);
             Assert.Equal(1, raised);
+
+            // The designer's default border colour is the swatch's own initial one.
+            var swatch = new ColorLabel { BorderColor = Color.Red };
+            TypeDescriptor.GetProperties(swatch)["BorderColor"].ResetValue(swatch);
+            Assert.Equal(Color.FromArgb(204, 199, 186), swatch.BorderColor);
         }
 
         [Fact]

@@ -99,8 +99,7 @@ namespace ScreenShotTools
 
         public void AddOperation(RedoUndoType type, Color color, float width, object data)
         {
-            RedoUndoObject operation = new RedoUndoObject(type, color, width, data);
-            AddOperation(operation);
+            AddOperation(new RedoUndoObject(type, color, width, data));
         }
 
         public void AddOperation(RedoUndoObject operation)

@@ -9,7 +9,7 @@ namespace ScreenShotTools
         private Font _font;
         private Point _location;
 
-        private Color _backColorHover;
+        private Color _backColor;
         private Bitmap _noteMap;
 
         public string RectInfo
@@ -92,11 +92,11 @@ namespace ScreenShotTools
         {
             _noteMap = new Bitmap(170, 70);
             _font = new Font("宋体", 9);
-            _backColorHover = Color.FromArgb(90, 90, 90);
+            _backColor = Color.FromArgb(90, 90, 90);
         }
 
         /// <summary>
-        /// This overload uses a smaller 160x60 bitmap and a darker hover colour than the
+        /// This overload uses a smaller 160x60 bitmap and a darker background colour than the
         /// parameterless one.
         /// </summary>
         public NoteLabel(string rectInfo, string notes)
@@ -105,18 +105,18 @@ namespace ScreenShotTools
             Notes = notes;
             _noteMap = new Bitmap(160, 60);
             _font = new Font("宋体", 9);
-            _backColorHover = Color.FromArgb(50, 50, 50);
+            _backColor = Color.FromArgb(50, 50, 50);
         }
 
         /// <summary>
-        /// Fills the bitmap with the hover colour and writes the rectangle's size above the notes,
-        /// in white. A text that was never set is left out.
+        /// Fills the bitmap with the background colour and writes the rectangle's size above the
+        /// notes, in white. A text that was never set is left out.
         /// </summary>
         private void DrawNoteLabel()
         {
             using (Graphics g = Graphics.FromImage(_noteMap))
             {
-                g.Clear(_backColorHover);
+                g.Clear(_backColor);
                 g.DrawString(_rectInfo, _font, Brushes.White, 5, 5);
                 g.DrawString(_notes, _font, Brushes.White, 5, 10 + _font.Height);
             }
